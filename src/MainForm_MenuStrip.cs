@@ -469,6 +469,7 @@ namespace TelriZo
             PL_PAGES_MAINFORM.Controls.Clear();
             PL_TEXTSENDREAD_MAINFORM.Visible = false;
             Cmd_List.Clear();
+            Cmd_InitiText.Clear();
             Welcome_List.Clear();
             ServerConn_List.Clear();
             DeviceConf_List.Clear();

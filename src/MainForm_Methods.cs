@@ -530,6 +530,7 @@ namespace TelriZo
             PL_PAGES_MAINFORM.Controls.Clear();
             // Cmd_List must contain a "Welcome" page at this point.
             PL_PAGES_MAINFORM.Controls.Add(Cmd_List["Welcome"]);
+            Current_CMD = "Welcome";
 
             Update_DevInfo(Program.protocol_version, Program.firmware_version, Program.device_imei);
             Update_COMInfo(true, sp.IsOpen ? "Connected" : "Disconnected");
