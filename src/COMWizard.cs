@@ -100,7 +100,12 @@ namespace TelriZo
             while (DateTime.Now < deadline)
             {
                 Thread.Sleep(50);
-                answer += sp.ReadExisting();
+                // Mono's ReadExisting blocks while nothing is buffered, so it is called only when
+                // there is something to read.
+                if (sp.BytesToRead > 0)
+                {
+                    answer += sp.ReadExisting();
+                }
                 int echo = answer.IndexOf(text);
                 if (echo >= 0 && answer.IndexOf("OK", echo + text.Length) >= 0)
                 {

@@ -97,7 +97,10 @@ namespace TelriZo
             DateTime end = DateTime.Now.AddMilliseconds(timeout);
             while (DateTime.Now < end)
             {
-                recv += sp.ReadExisting();
+                if (sp.BytesToRead > 0)
+                {
+                    recv += sp.ReadExisting();
+                }
                 if (recv.Contains("OK"))
                 {
                     return true;
