@@ -194,6 +194,7 @@ namespace TelriZo
                 {
                     Parse_from_Device(ret);
                 }
+                CommandTextChanged(CB_GEOID_GTGEO, EventArgs.Empty);
                 return true;
             }
             catch (Exception e)
