@@ -260,6 +260,15 @@ namespace TelriZo.Tests
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         }
 
+        /// <summary>
+        /// Types a command text into a CommandPage's box.
+        /// </summary>
+        public void Edit(string key, string text)
+        {
+            CommandPage page = (CommandPage)Page(key);
+            Run(() => page.TB_COMMAND_COMMANDPAGE.Text = text);
+        }
+
         public string SendText()
         {
             return Run(() => F<TextBox>("TB_SEND_MAINFORM").Visible ? F<TextBox>("TB_SEND_MAINFORM").Text : F<ComboBox>("CB_SEND_MAINFORM").Text);

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -24,8 +23,18 @@ namespace TelriZo.Tests
             Assert.Equal(9, app.Run(() => app.F<Control>("xPanderPanelList1").Controls.Count));
             Assert.IsType<BriDesc>(app.Run(() => app.F<Panel>("PL_PAGES_MAINFORM").Controls[0]));
             Assert.Equal("/dev/null-port,115200,Disconnected", app.Run(() => app.F<ToolStripStatusLabel>("TSSL_COMINFO_MAINFORM").Text));
-            Assert.True(app.Page("GTBSI") is GV600M_GTBSI);
-            Assert.NotNull(app.Page("Transfer"));
+            Assert.IsType<GV600M_GTBSI>(app.Page("GTBSI"));
+            Assert.False(app.Run(() => app.F<Button>("BTN_READ_MAINFORM").Enabled || app.F<Button>("BTN_SEND_MAINFORM").Enabled));
+        }
+
+        [Fact]
+        public void SecondWizardPass_RebuildsPagesAndSnapshot()
+        {
+            app.Wizard("/dev/null-port", false);
+            app.Wizard("/dev/null-port", false);
+            Assert.Equal(49, app.Run(() => app.F<Dictionary<string, Tracker_UC.UC>>("Cmd_List").Count));
+            Assert.Equal(49, app.Run(() => app.F<Dictionary<string, string>>("Cmd_InitiText").Count));
+            Assert.Equal(9, app.Run(() => app.F<Control>("xPanderPanelList1").Controls.Count));
         }
     }
 }
