@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 dotnet build src/TelriZo.csproj -nologo -v q
 gcc -shared -fPIC -o bin/ptyshim.so stubs/ptyshim.c -ldl
 mkdir -p bin/transfer
+rm -f bin/device.out
 python3 stubs/device.py --model "${MODEL:-GV600M}" --dir bin/transfer > bin/device.out 2> bin/device.log &
 device=$!
 trap 'kill $device' EXIT

@@ -12,6 +12,9 @@ import termios
 import tty
 
 ITEMS = {'GTGEO': 20, 'GTPEO': 10, 'GTCMD': 32, 'GTUDF': 32}
+# Factory settings of the server commands, whose pages read every field of a reply.
+SRI = ['0', '0', '', '0', '', '0', '', '0', '0', '0', '0']
+FACTORY = {'GTBSI': ['', '', ''], 'GTSRI': SRI, 'GTQSS': ['', '', ''] + SRI}
 
 
 def geo_default(i):
@@ -21,7 +24,7 @@ def geo_default(i):
 class Device:
     def __init__(self, model, password, folder):
         self.model, self.password, self.folder = model, password, folder
-        self.single = {}                        # cmd -> fields
+        self.single = dict(FACTORY)             # cmd -> fields
         self.items = {c: {} for c in ITEMS}     # cmd -> {id: fields}
         self.raw = None                         # (cmd, name, size) while reading raw bytes
         self.data = bytearray()
