@@ -54,6 +54,9 @@ namespace TelriZo.Tests
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             WaitFor(() => Form != null && Form.IsHandleCreated);
+            // The window is closed before the runner unloads the test domain, which would
+            // otherwise abort the UI thread mid-paint and may time out finalizing its controls.
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => { Form.BeginInvoke((Action)Form.Close); ui.Join(10000); };
             new Thread(Watch) { IsBackground = true }.Start();
             WaitFor(() => StartWizardShown);
             Thread.Sleep(500);
@@ -152,11 +155,14 @@ namespace TelriZo.Tests
         }
 
         /// <summary>
-        /// Waits for the first message not yet taken and takes it.
+        /// Waits for the first message not yet taken and takes it, once no message box is left
+        /// open, so that the code after its ShowDialog has run as it would before a user's next
+        /// click.
         /// </summary>
         public string NextMessage(int ms = 15000)
         {
             WaitFor(() => { lock (Messages) { return Messages.Count > 0; } }, ms);
+            WaitFor(() => Run(() => !Application.OpenForms.OfType<NewMessageBox>().Any(f => f.Visible)));
             lock (Messages)
             {
                 string m = Messages[0];

@@ -48,8 +48,7 @@ namespace TelriZo.Tests
                 });
                 app.Press("TSMI_COMWIZARD_MAINFORM");
                 Assert.Equal("No device answered on " + dev.Port, app.NextMessage());
-                App.WaitFor(() => !app.Form.sp.IsOpen);
-                Assert.True(stayed);
+                App.WaitFor(() => stayed && !app.Form.sp.IsOpen);
                 dev.Signal("CONT");
             }
         }
