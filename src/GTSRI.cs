@@ -66,47 +66,9 @@ namespace TelriZo
                 CHECK_SMSSACKENABLE.Checked ? 1 : 0);
         }
 
-        /// <summary>
-        /// Lines starting with "LocalCommand," hold one saved command. Anything else is treated as
-        /// a device reply. Any exception returns false after it is reported.
-        /// </summary>
         public override bool ParseCmd(string ret)
         {
-            try
-            {
-                if (ret.StartsWith("LocalCommand,"))
-                {
-                    UpdateUI(ret);
-                }
-                else
-                {
-                    Parse_from_Device(ret);
-                }
-                return true;
-            }
-            catch (Exception e)
-            {
-                Program.mainform.Throw_ParseException(e.Message);
-                return false;
-            }
-        }
-
-        /// <summary>
-        /// Takes the "+GTSRI:" line of the reply. A reply without one throws, and ParseCmd reports
-        /// it.
-        /// </summary>
-        public void Parse_from_Device(string ret)
-        {
-            string[] fs = ret.Split('\n');
-            for (int i = 0; i < fs.Length; i++)
-            {
-                if (fs[i].Contains("+GTSRI:"))
-                {
-                    UpdateUI(fs[i].Replace("\r", ""));
-                    return;
-                }
-            }
-            throw new Exception("No +GTSRI: line in the reply");
+            return Parse_Line(ret, "GTSRI", UpdateUI);
         }
 
         /// <summary>

@@ -47,5 +47,36 @@ namespace Tracker_UC
         {
             return true;
         }
+
+        /// <summary>
+        /// ParseCmd of a page whose command is one line: a saved "LocalCommand," line, or else the
+        /// "+command:" line of a device reply, goes to update_ui. A reply without that line, or
+        /// any exception, returns false after it is reported.
+        /// </summary>
+        protected bool Parse_Line(string ret, string command, Action<string> update_ui)
+        {
+            try
+            {
+                if (ret.StartsWith("LocalCommand,"))
+                {
+                    update_ui(ret);
+                    return true;
+                }
+                foreach (string line in ret.Split('\n'))
+                {
+                    if (line.Contains("+" + command + ":"))
+                    {
+                        update_ui(line.Replace("\r", ""));
+                        return true;
+                    }
+                }
+                throw new Exception(String.Format("No +{0}: line in the reply", command));
+            }
+            catch (Exception e)
+            {
+                TelriZo.Program.mainform.Throw_ParseException(e.Message);
+                return false;
+            }
+        }
     }
 }
