@@ -213,7 +213,7 @@ namespace TelriZo
             string[] retStr = new string[4];
             {
                 string[] fs;
-                fs = ret.Split('\n');
+                fs = ret.Replace("\r", "").Split('\n');
                 for (int i = 0; i < fs.Length; i++)
                 {
                     if (fs[i].Contains("+GTGEO:"))
