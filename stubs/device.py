@@ -12,9 +12,10 @@ import termios
 import tty
 
 ITEMS = {'GTGEO': 20, 'GTPEO': 10, 'GTCMD': 32, 'GTUDF': 32}
-# Factory settings of the server commands, whose pages read every field of a reply.
-SRI = ['0', '0', '', '0', '', '0', '', '0', '0', '0', '0']
-FACTORY = {'GTBSI': ['', '', ''], 'GTSRI': SRI, 'GTQSS': ['', '', ''] + SRI}
+# Factory settings of the commands whose pages read given fields of a reply. GTQSS has no
+# record of its own: it is GTBSI's fields then GTSRI's, as on the tracker.
+FACTORY = {'GTBSI': ['', '', ''], 'GTSRI': ['0', '0', '', '0', '', '0', '', '0', '0', '0', '0'],
+           'GTFVR': ['1', '', '0' * 24]}
 
 
 def geo_default(i):
@@ -42,7 +43,14 @@ class Device:
                                                 for f in self.item(cmd, i)) for j in range(4)]
         if cmd in ITEMS:
             return [head + '%d,' % i + ','.join(self.item(cmd, i)) for i in range(ITEMS[cmd])]
-        return [','.join([head + '0'] + self.single.get(cmd, []))]
+        return [','.join([head + '0'] + self.fields(cmd))]
+
+    def fields(self, cmd):
+        if cmd == 'GTQSS':
+            return self.single['GTBSI'] + self.single['GTSRI']
+        if cmd == 'GTCFG':                      # field 1 is the current password
+            return [self.password] + self.single.get(cmd, [''])[1:]
+        return self.single.get(cmd, [])
 
     def write(self, cmd, fields):
         fields = fields[:-1]                    # the last field is the serial number plus '$'
@@ -54,6 +62,8 @@ class Device:
             if not 0 <= i < ITEMS[cmd]:
                 return ['ERROR']
             self.items[cmd][i] = fields
+        elif cmd == 'GTQSS':
+            self.single['GTBSI'], self.single['GTSRI'] = fields[:3], fields[3:]
         else:
             self.single[cmd] = fields
             if cmd == 'GTCFG' and fields and fields[0]:

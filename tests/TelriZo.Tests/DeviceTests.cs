@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -115,24 +116,59 @@ namespace TelriZo.Tests
         }
 
         [Fact]
-        public void SendAllThenReadAll_EveryCommandLoggedWithProgress()
+        public void ReadAll_KeepsSentServer_ThenFvrExportAndSendAll()
         {
             using (Device dev = new Device())
             {
                 app.Wizard(dev.Port, true);
-                app.Edit("GTPEO", "AT+GTPEO=gv600m,0,7,FFFF$");
+                GTSRI sri = (GTSRI)app.Page("GTSRI");
+                app.Open("GTSRI");
+                app.Run(() => sri.TB_MAINIP_GTSRI.Text = "10.1.2.3");
+                app.Press("BTN_SEND_MAINFORM");
+                Assert.Equal("Succeed to write GTSRI", app.NextMessage());
+                app.Run(() => sri.TB_MAINIP_GTSRI.Text = "");
+                app.Press("TSMI_READALL_MAINFORM");
+                Assert.Equal("Succeed to read All Commands", app.NextMessage(60000));
+                Assert.Equal(45, app.LogRows().Count(r => r.StartsWith("Read ") && r.EndsWith(" Success")));
+                Assert.Equal("10.1.2.3", app.Run(() => sri.TB_MAINIP_GTSRI.Text));
+
+                string path = Path.Combine(dev.Dir, "fvr.ini");
+                app.AnswerFile(path);
+                app.Press("TSMI_FVR_MAINFORM");
+                Assert.Equal("Finished to save FVR commands ", app.NextMessage());
+                Assert.Equal(new[] { "AT+GTFVR=gv600m,1,,000000000000000000000000,FFFF$" }, File.ReadAllLines(path));
+
                 HashSet<string> progress = new HashSet<string>();
                 app.Press("TSMI_SENDALL_MAINFORM");
                 App.WaitFor(() => { progress.Add(Status("TSSL_PROGRESS_MAINFORM")); lock (app.Messages) { return app.Messages.Count > 0; } }, 60000);
                 Assert.Equal("Succeed to write All Commands", app.NextMessage());
                 Assert.Contains(" 135/135", progress);
-                Assert.Equal(135, app.LogRows().Count(r => r.StartsWith("Write ") && r.EndsWith(" Success")));
+                Assert.Equal(1 + 135, app.LogRows().Count(r => r.StartsWith("Write ") && r.EndsWith(" Success")));
+                Assert.Equal("gv600m", Program.password);
+            }
+        }
 
-                app.Edit("GTPEO", "AT+GTPEO=gv600m,0,FFFF$");
-                app.Press("TSMI_READALL_MAINFORM");
-                Assert.Equal("Succeed to read All Commands", app.NextMessage(60000));
-                Assert.Equal(45, app.LogRows().Count(r => r.StartsWith("Read ") && r.EndsWith(" Success")));
-                Assert.Equal("AT+GTPEO=gv600m,0,7,FFFF$", app.Run(() => app.Page("GTPEO").Command_Context.Split('|')[0]));
+        [Fact]
+        public void ReadGeoFence_SaveThenLoad_KeepsZoneText()
+        {
+            using (Device dev = new Device())
+            {
+                app.Wizard(dev.Port, true);
+                GTGEO geo = (GTGEO)app.Page("GTGEO");
+                app.Open("GTGEO");
+                app.Press("BTN_READ_MAINFORM");
+                Assert.Equal("Succeed to read GTGEO", app.NextMessage());
+                string zone4 = app.Run(() => geo.Command_Context.Split('|')[4]);
+                string path = Path.Combine(dev.Dir, "geo.GV600M");
+                app.AnswerFile(path);
+                app.Press("TSMI_SAVE_MAINFORM");
+                Assert.Equal("Finished to save all commands ", app.NextMessage());
+                Assert.DoesNotContain("\r", File.ReadAllText(path));
+
+                app.AnswerFile(path);
+                app.Press("TSMI_LOAD_MAINFORM");
+                Assert.Equal("Finished to load all commands ", app.NextMessage());
+                Assert.Equal(zone4, app.Run(() => geo.Command_Context.Split('|')[4]));
             }
         }
 
