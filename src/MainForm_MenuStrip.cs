@@ -170,7 +170,7 @@ namespace TelriZo
                 string filename = sfd.FileName;
                 StreamWriter sw = new StreamWriter(new FileStream(filename, FileMode.Create));
                 sw.WriteLine(String.Format("Device Name: {0}", Program.device_name));
-                sw.WriteLine(String.Format("Manage Tool Name: {0}  Subversion: {0}", Program.mt_name));
+                sw.WriteLine(String.Format("Manage Tool Name: {0}  Subversion: {1}", Program.mt_name, Application.ProductVersion));
                 sw.WriteLine(String.Format("Firmware Version: {0}", Program.firmware_version));
                 sw.WriteLine(String.Format("Hardware Version: {0}", Program.hardware_version));
                 sw.WriteLine(String.Format("Protocol Version: {0}", Program.protocol_version));
@@ -365,7 +365,8 @@ namespace TelriZo
 
         /// <summary>
         /// Skips the five header lines. Characters 3 to 7 of each line give the key, so
-        /// "AT+GTFRI=..." gives "GTFRI". The line reaches ParseCmd with a "LocalCommand," prefix.
+        /// "AT+GTFRI=..." gives "GTFRI"; a line
+        /// shorter than eight characters is its own key. The line reaches ParseCmd with a "LocalCommand," prefix.
         /// An unknown key or a failed parse shows a message and loading continues with the next
         /// line.
         /// </summary>
@@ -376,30 +377,31 @@ namespace TelriZo
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 string filename = ofd.FileName;
-                StreamReader sr = new StreamReader(new FileStream(filename, FileMode.Open));
-                sr.ReadLine(); // Device Name
-                sr.ReadLine(); // Manage Tool Name and Subversion
-                sr.ReadLine(); // Firmware Version
-                sr.ReadLine(); // Hardware Version
-                sr.ReadLine(); // Protocol Version
-                while (!sr.EndOfStream)
+                using (StreamReader sr = new StreamReader(new FileStream(filename, FileMode.Open)))
                 {
-                    string cmd_str = sr.ReadLine();
-                    string cmd = cmd_str.Substring(3, 5);
-                    cmd_str = "LocalCommand," + cmd_str;
-                    if (Cmd_List.Keys.Contains(cmd))
+                    sr.ReadLine(); // Device Name
+                    sr.ReadLine(); // Manage Tool Name and Subversion
+                    sr.ReadLine(); // Firmware Version
+                    sr.ReadLine(); // Hardware Version
+                    sr.ReadLine(); // Protocol Version
+                    while (!sr.EndOfStream)
                     {
-                        if (!Cmd_List[cmd].ParseCmd(cmd_str))
+                        string cmd_str = sr.ReadLine();
+                        string cmd = cmd_str.Length < 8 ? cmd_str : cmd_str.Substring(3, 5);
+                        cmd_str = "LocalCommand," + cmd_str;
+                        if (Cmd_List.Keys.Contains(cmd))
                         {
-                            new NewMessageBox("Failed to load command " + cmd, Program.device_name + " MessageBox", false).ShowDialog();
+                            if (!Cmd_List[cmd].ParseCmd(cmd_str))
+                            {
+                                new NewMessageBox("Failed to load command " + cmd, Program.device_name + " MessageBox", false).ShowDialog();
+                            }
+                        }
+                        else
+                        {
+                            new NewMessageBox("The manage tool doesn't contain command " + cmd, Program.device_name + " MessageBox", false).ShowDialog();
                         }
                     }
-                    else
-                    {
-                        new NewMessageBox("The manage tool doesn't contain command " + cmd, Program.device_name + " MessageBox", false).ShowDialog();
-                    }
                 }
-                sr.Close(); 
                 new NewMessageBox("Finished to load all commands ", Program.device_name + " MessageBox", true).ShowDialog();
             }
         }

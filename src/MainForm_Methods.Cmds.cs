@@ -73,10 +73,13 @@ namespace TelriZo
         {
             while(true)
             {
-                if(!String.IsNullOrEmpty(log_handle_buf) && rawcomview_form != null)
+                lock (log_lock)
                 {
-                    rawcomview_form.Add_Log(log_handle_buf);
-                    log_handle_buf = String.Empty;
+                    if(!String.IsNullOrEmpty(log_handle_buf) && rawcomview_form != null)
+                    {
+                        rawcomview_form.Add_Log(log_handle_buf);
+                        log_handle_buf = String.Empty;
+                    }
                 }
                 Thread.Sleep(100);
             }

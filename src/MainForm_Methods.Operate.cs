@@ -52,11 +52,14 @@ namespace TelriZo
         /// </summary>
         private void logsave_timer_Elapsed(Object sender, ElapsedEventArgs e)
         {
-            StreamWriter sw = File.AppendText(Program.logsave_path);
-            sw.Write(spsave_string);
-            sw.Flush();
-            sw.Close();
-            spsave_string = "";
+            lock (log_lock)
+            {
+                StreamWriter sw = File.AppendText(Program.logsave_path);
+                sw.Write(spsave_string);
+                sw.Flush();
+                sw.Close();
+                spsave_string = "";
+            }
         }
 
         /// <summary>

@@ -13,6 +13,9 @@ namespace TelriZo
         private string sprecv_string = "";
         private string spsave_string = "";
         private string log_handle_buf = String.Empty;
+        // Guards spsave_string and log_handle_buf, which this thread fills and the log timer and
+        // log thread empty.
+        private object log_lock = new object();
         /// <summary>
         /// Runs on the serial port's thread. Text builds up until a chunk ends in CR LF, and
         /// partial data waits for the next event. A reply counts only once it contains the echo of
@@ -73,13 +76,16 @@ namespace TelriZo
             // example, "A\r\nB\r\n" becomes two prefixed lines.
             sprecv_string = sprecv_string.Remove(sprecv_string.Length - 2);
             this.sprecv_string = "[IN   ][" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss:fff") + "] " + sprecv_string.Replace("\r\n", "\r\n[IN   ][" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss:fff") + "] ") + "\r\n";
-            if (rawcomview_form != null)
+            lock (log_lock)
             {
-                log_handle_buf += sprecv_string;
-            }
-            if (logsave_enabled)
-            {
-                spsave_string += sprecv_string;
+                if (rawcomview_form != null)
+                {
+                    log_handle_buf += sprecv_string;
+                }
+                if (logsave_enabled)
+                {
+                    spsave_string += sprecv_string;
+                }
             }
             sprecv_string = String.Empty;
             // Both calls below marshal to the UI thread through Invoke. The 50 ms pause sits

@@ -21,7 +21,7 @@ namespace TelriZo.Tests
         }
 
         [Fact]
-        public void SaveThenLoad_RestoresPages_SkipsUnknownCommand()
+        public void SaveThenLoad_RestoresPages_SkipsUnknownCommandAndShortLine()
         {
             GTGEO geo = (GTGEO)app.Page("GTGEO");
             app.Edit("GTPIN", "AT+GTPIN=gv600m,1,1234,FFFF$");
@@ -34,6 +34,7 @@ namespace TelriZo.Tests
             List<string> lines = new List<string>(File.ReadAllLines(path));
             Assert.Equal("Device Name: GV600M", lines[0]);
             lines.Insert(5, "AT+GTXYZ=gv600m,FFFF$");
+            lines.Insert(6, "AT+GT");
             File.WriteAllLines(path, lines);
 
             app.Edit("GTPIN", "AT+GTPIN=gv600m,FFFF$");
@@ -41,6 +42,7 @@ namespace TelriZo.Tests
             app.AnswerFile(path);
             app.Press("TSMI_LOAD_MAINFORM");
             Assert.Equal("The manage tool doesn't contain command GTXYZ", app.NextMessage());
+            Assert.Equal("The manage tool doesn't contain command AT+GT", app.NextMessage());
             Assert.Equal("Finished to load all commands ", app.NextMessage());
             Assert.Equal("AT+GTPIN=gv600m,1,1234,FFFF$", app.Run(() => app.Page("GTPIN").Command_Context));
             Assert.StartsWith("AT+GTGEO=gv600m,2,3,", app.Run(() => geo.Command_Context.Split('|')[2]));
