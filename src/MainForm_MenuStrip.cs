@@ -365,10 +365,9 @@ namespace TelriZo
 
         /// <summary>
         /// Skips the five header lines. Characters 3 to 7 of each line give the key, so
-        /// "AT+GTFRI=..." gives "GTFRI"; a line
-        /// shorter than eight characters is its own key. The line reaches ParseCmd with a "LocalCommand," prefix.
-        /// An unknown key or a failed parse shows a message and loading continues with the next
-        /// line.
+        /// "AT+GTFRI=..." gives "GTFRI"; a line shorter than eight characters is its own key. The
+        /// line reaches ParseCmd with a "LocalCommand," prefix. An unknown key or a failed parse
+        /// shows a message and loading continues with the next line.
         /// </summary>
         private void TSMI_LOAD_MAINFORM_Click(object sender, EventArgs e)
         {
