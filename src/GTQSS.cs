@@ -104,7 +104,7 @@ namespace TelriZo
                 NUD_HEARTBEAT_GTQSS.Value = Decimal.Parse(retStr[12]);
                 CB_SACKENABLE_GTQSS.SelectedIndex = int.Parse(retStr[13]);
                 CB_PROTOCOLFORMATE_GTQSS.SelectedIndex = int.Parse(retStr[14]);
-                CHECK_SMSACKENABLE_GTQSS.Checked = retStr[15].Equals("1") ? true : false;
+                CHECK_SMSACKENABLE_GTQSS.Checked = retStr[15].Equals("1");
             }
             finally
             {

@@ -93,7 +93,7 @@ namespace TelriZo
                 NUD_HEARTBEAT_GTSRI.Value = Decimal.Parse(retStr[9]);
                 CB_SACKENABLE_GTSRI.SelectedIndex = int.Parse(retStr[10]);
                 CB_PROTOCOLFORMATE_GTSRI.SelectedIndex = int.Parse(retStr[11]);
-                CHECK_SMSSACKENABLE.Checked = retStr[12].Equals("1") ? true : false;
+                CHECK_SMSSACKENABLE.Checked = retStr[12].Equals("1");
             }
             finally
             {
