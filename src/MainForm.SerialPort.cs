@@ -54,8 +54,7 @@ namespace TelriZo
                 sp.WriteLine(context);
                 if (rawcomview_form != null && rawcomview_form.show_sendlog)
                 {
-                    string ss = String.Format("[OUT][{0}] {1}\r\n", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss:fff"), context);
-                    rawcomview_form.Add_Log(ss);
+                    rawcomview_form.Add_Log(String.Format("[OUT][{0}] {1}\r\n", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss:fff"), context));
                 }
                 return true;
             }

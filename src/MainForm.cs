@@ -634,9 +634,8 @@ namespace TelriZo
             }
             if (Program.MultiCmds_Mark.Contains(cmd))
             {
-                string[] tmp = context.Split('|');
                 CB_SEND_MAINFORM.Items.Clear();
-                CB_SEND_MAINFORM.Items.AddRange(tmp);
+                CB_SEND_MAINFORM.Items.AddRange(context.Split('|'));
                 CB_SEND_MAINFORM.SelectedIndex = index;
                 TB_SEND_MAINFORM.Visible = false;
                 CB_SEND_MAINFORM.Visible = true;
