@@ -241,8 +241,7 @@ namespace TelriZo
                 }
 
                 StreamWriter sw = new StreamWriter(new FileStream(filename, FileMode.Create));
-                string sGTFVR = Cmd_List["GTFVR"].Command_Context;
-                string[] sGTFVR_Params = sGTFVR.Split(',');
+                string[] sGTFVR_Params = Cmd_List["GTFVR"].Command_Context.Split(',');
                 // GTFVR text needs at least four comma-separated fields. The fourth becomes 8 hex
                 // digits of the high mask followed by 16 of the low mask; for example, high 0x1
                 // and low 0x20 give "00000001" then "0000000000000020".
@@ -290,8 +289,8 @@ namespace TelriZo
                             {
                                 for (int i = 0; i < cmd_arr.Length; i++)
                                 {
-                                    uint peo_mask = 1u << i;
-                                    if ((Program.peo_mask & peo_mask) == peo_mask)
+                                    uint item_bit = 1u << i;
+                                    if ((Program.peo_mask & item_bit) == item_bit)
                                     {
                                         sw.WriteLine(cmd_arr[i]);
                                     }
@@ -301,8 +300,8 @@ namespace TelriZo
                             {
                                 for (int i = 0; i < cmd_arr.Length; i++)
                                 {
-                                    uint geo_mask = 1u << i;
-                                    if ((Program.geo_mask & geo_mask) == geo_mask)
+                                    uint item_bit = 1u << i;
+                                    if ((Program.geo_mask & item_bit) == item_bit)
                                     {
                                         sw.WriteLine(cmd_arr[i]);
                                     }
@@ -312,8 +311,8 @@ namespace TelriZo
                             {
                                 for (int i = 0; i < cmd_arr.Length; i++)
                                 {
-                                    uint stocmd_mask = 1u << i;
-                                    if ((Program.stocmd_mask & stocmd_mask) == stocmd_mask)
+                                    uint item_bit = 1u << i;
+                                    if ((Program.stocmd_mask & item_bit) == item_bit)
                                     {
                                         sw.WriteLine(cmd_arr[i]);
                                     }
@@ -323,8 +322,8 @@ namespace TelriZo
                             {
                                 for (int i = 0; i < cmd_arr.Length; i++)
                                 {
-                                    uint group_mask = 1u << i;
-                                    if ((Program.group_mask & group_mask) == group_mask)
+                                    uint item_bit = 1u << i;
+                                    if ((Program.group_mask & item_bit) == item_bit)
                                     {
                                         sw.WriteLine(cmd_arr[i]);
                                     }
