@@ -66,18 +66,18 @@ namespace TelriZo
                 new NewMessageBox("Cannot open the serial port", "COM Wizard", false).ShowDialog();
                 return;
             }
-            string answer1 = SP_SendRead("AT+MCUCMD=1");
-            string answer2 = answer1 == null ? null : SP_SendRead("AT+MCUCMD=17");
-            string answer3 = answer2 == null ? null : SP_SendRead("AT+IDVER");
-            if (answer3 == null)
+            string firmware_answer = SP_SendRead("AT+MCUCMD=1");
+            string hardware_answer = firmware_answer == null ? null : SP_SendRead("AT+MCUCMD=17");
+            string protocol_answer = hardware_answer == null ? null : SP_SendRead("AT+IDVER");
+            if (protocol_answer == null)
             {
                 sp.Close();
                 new NewMessageBox("No device answered on " + port, "COM Wizard", false).ShowDialog();
                 return;
             }
-            Program.firmware_version = Program.mainform.Get_FirmVer(answer1);
-            Program.hardware_version = Program.mainform.Get_HardVer(answer2);
-            Program.protocol_version = Program.mainform.Get_ProtVer(answer3);
+            Program.firmware_version = Program.mainform.Get_FirmVer(firmware_answer);
+            Program.hardware_version = Program.mainform.Get_HardVer(hardware_answer);
+            Program.protocol_version = Program.mainform.Get_ProtVer(protocol_answer);
             Program.device_imei = "N/A";
             Program.use_default_device = false;
             this.DialogResult = DialogResult.OK;
