@@ -30,7 +30,7 @@ namespace TelriZo
             NUD_RADIUS_GTGEO.Value = Decimal.Parse(retStr[5]);
             NUD_CHECKINTERVAL_GTGEO.Value = Decimal.Parse(retStr[6]);
             CB_OUTPUTID_GTGEO.SelectedIndex = int.Parse(retStr[7]);
-            CHECK_OUTPUTSTATUS_GTGEO.Checked = retStr[8].Equals("1") ? true : false;
+            CHECK_OUTPUTSTATUS_GTGEO.Checked = retStr[8].Equals("1");
             NUD_DURATION_GTGEO.Value = Decimal.Parse(retStr[9]);
             NUD_TOGGLETIME_GTGEO.Value = Decimal.Parse(retStr[10]);
 
@@ -82,7 +82,7 @@ namespace TelriZo
             CB_TRIGGERREPORT_GTGEO.SelectedIndex = 0;
             // Selecting each zone in turn fires CommandTextChanged, which fills every slot with
             // the default settings. The loop then stores each one again.
-            for (int i = 0; i < 20; ++i)
+            for (int i = 0; i < commands.Length; ++i)
             {
                 CB_GEOID_GTGEO.SelectedIndex = i;
                 commands[i] = GetCommandText();
@@ -97,7 +97,6 @@ namespace TelriZo
 
         void CommandTextChanged(object sender, EventArgs e)
         {
-            //prepare the String
             if (sender.Equals(NUD_CHECKINTERVAL_GTGEO))
             {
                 // Moves the interval off 1..4. A value below 3 becomes 0 and 3..4 becomes 5, so 2
@@ -140,14 +139,13 @@ namespace TelriZo
             {
                 commands[CB_GEOID_GTGEO.SelectedIndex] = GetCommandText();
 
-                //output:
                 command_text = "";
                 // All 20 commands are joined with "|" into one context, giving 19 separators. A
                 // null slot adds nothing.
-                for (int i = 0; i < 20; ++i)
+                for (int i = 0; i < commands.Length; ++i)
                 {
                     command_text += commands[i];
-                    if (i != 19)
+                    if (i != commands.Length - 1)
                     {
                         command_text += "|";
                     }
